@@ -19,6 +19,8 @@ namespace TordaLio.Barrett_M82
         /// </summary>
         public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
+        internal new static BepInEx.Logging.ManualLogSource Logger;
+
         void Awake()
         {
             Logger = base.Logger;
@@ -34,5 +36,12 @@ namespace TordaLio.Barrett_M82
             // Loads the bundle file next to the assembly into memory at startup.
             GameAPI.PreloadAllAssets(Path.Combine(BasePath, "mw_barrett_m82"));
         }
+    }
+
+    public static class MyPluginInfo
+    {
+        public const string PLUGIN_GUID = "TordaLio.Barrett_M82";
+        public const string PLUGIN_NAME = "Barrett_M82";
+        public const string PLUGIN_VERSION = "1.0.0";
     }
 }
