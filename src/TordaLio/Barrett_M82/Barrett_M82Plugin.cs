@@ -31,8 +31,8 @@ namespace TordaLio.Barrett_M82
         {
             // Patches are applied before registering content, so they are active before any item
             // loads.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "TordaLio.Barrett_M82");
-            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "TordaLio.Barrett_M82", "", "", "coldwarm82", "");
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), MyPluginInfo.PLUGIN_GUID);
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, MyPluginInfo.PLUGIN_GUID, "", "", "coldwarm82", "");
             // Loads the bundle file next to the assembly into memory at startup.
             GameAPI.PreloadAllAssets(Path.Combine(BasePath, "mw_barrett_m82"));
         }
